@@ -12,10 +12,9 @@ namespace VirtualGuard.Tests
         }
         public void InputPassword(string input)
         {
-            string password = input;
             // The sum is discarded; the call only runs Add before the password is stored.
             int result = _math.Add();
-            _password = password;
+            _password = input;
         }
         /// <summary>
         /// Returns true only when the stored password equals the literal exactly (ordinal,
